@@ -6,7 +6,6 @@ using Console = System.Console;
 using Hashtable = System.Collections.Hashtable;
 using DictionaryEntry = System.Collections.DictionaryEntry;
 using IDictionary = System.Collections.IDictionary;
-using aldalix.util.antlr;
 using aldalix.util;
 
 

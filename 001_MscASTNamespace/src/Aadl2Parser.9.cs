@@ -7,8 +7,6 @@ using Antlr.Runtime.Tree;using Hashtable = System.Collections.Hashtable;
 
 
 using aldalix.util;
-using aldalix.aadl;
-using aldalix.aadl.util;
 public partial class Aadl2Parser : Parser
 {
     // $ANTLR start "feature_prototype_actual"

@@ -3,7 +3,7 @@ using Antlr.Runtime;
 using DictionaryStack = System.Collections.Generic.Stack<System.Collections.Generic.IDictionary<string, object>>;
 using Hashtable = System.Collections.Hashtable;
 
-using semantix.util;
+using aldalix.util;
 
 public partial class Aadl2Parser : Parser
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using StringTemplate = Antlr.StringTemplate.StringTemplate;
-using IStringTemplateWriter = Antlr.StringTemplate.IStringTemplateWriter;
-using AngleBracketTemplateLexer = Antlr.StringTemplate.Language.AngleBracketTemplateLexer;
 using Antlr.Runtime.Tree;
 using System.Text.RegularExpressions;
 using Antlr.Runtime;

@@ -13,7 +13,7 @@ using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
 using Antlr.StringTemplate;
-using Antlr.StringTemplate.Language;
+using MSC_Antlr3;
 
 
 public class mscParser : Parser {

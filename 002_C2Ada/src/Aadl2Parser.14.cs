@@ -6,7 +6,7 @@ using Stack = Antlr.Runtime.Collections.StackList;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;
 
-using semantix.util;
+using aldalix.util;
 
 public partial class Aadl2Parser : Parser 
 {

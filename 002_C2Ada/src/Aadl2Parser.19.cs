@@ -4,7 +4,6 @@ using Antlr;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 using Antlr.StringTemplate;
-using Antlr.StringTemplate.Language;
 using StringTemplate = Antlr.StringTemplate.StringTemplate;
 
 using aldalix.util;

@@ -3,7 +3,6 @@ using Antlr.Runtime;
 using Stack = System.Collections.Generic.Stack<object>;
 using List = System.Collections.IList;
 using ArrayList = System.Collections.Generic.List<object>;
-using Antlr.Runtime.Debug;
 using IToken = Antlr.Runtime.IToken;
 using Console = System.Console;
 

@@ -2,7 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Collections;
-using Stringtemplate = Antlr3.ST.StringTemplate;
 using Antlr.Runtime;
 using IList 		= System.Collections.IList;
 using ArrayList 	= System.Collections.ArrayList;

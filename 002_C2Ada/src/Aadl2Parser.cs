@@ -7,7 +7,6 @@ using Hashtable = System.Collections.Hashtable;
     using List = System.Collections.IList;
     using ArrayList = System.Collections.IList;
 using Stack = Antlr.Runtime.Collections.StackList;
-using Antlr.Runtime.Debug;
 
 public partial class Aadl2Parser : Parser {
     /// <summary>

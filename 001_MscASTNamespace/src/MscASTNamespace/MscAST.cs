@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Antlr.Runtime;
-using Antlr.Runtime.Misc;
 using Antlr.Runtime.Tree;
 using Antlr.StringTemplate;
-using Antlr.StringTemplate.Language;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Reflection;
@@ -139,7 +137,7 @@ public class MscDocument
 	{
 		MscDocument ret = new MscDocument();
 		// Single throws unless there is exactly one identifier child.
-		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.IDENTIFIER).Text;
+		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.NAME).Text;
 		ret.mscDefinitions.AddRange(root.GetChildren().Where(x => x.Type == mscLexer.MSC).Select(x => MscDefinition.CreateMscDefinition(x)));
 		return ret;
 	}
@@ -153,7 +151,7 @@ public class MscDefinition
 	public static MscDefinition CreateMscDefinition(ITree root)
 	{
 		MscDefinition ret = new MscDefinition();
-		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.IDENTIFIER).Text;
+		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.NAME).Text;
 		ret.instances.AddRange(root.GetChildren().Where(x => x.Type == mscLexer.INSTANCE).Select(x => MscInstance.CreateMscInstance(x)));
 		return ret;
 	}
@@ -174,7 +172,7 @@ public class MscInstance
 	public static MscInstance CreateMscInstance(ITree root)
 	{
 		MscInstance newInst = new MscInstance();
-		newInst.Name = root.GetChildren().Single(x => x.Type == mscLexer.IDENTIFIER).Text;
+		newInst.Name = root.GetChildren().Single(x => x.Type == mscLexer.NAME).Text;
 		newInst.events.AddRange(
 			root.GetChildren().Where(x => MscEvent.IsMscEvent(x))
 			.Select(x => MscEvent.CreateMscEvent(newInst.Name, x)));
@@ -211,8 +209,8 @@ public abstract class MscEvent
 		switch (root.Type)
 		{
 			case mscLexer.CONDITION:
-			case mscLexer.MSCINEVENT:
-			case mscLexer.MSCOUTEVENT:
+			case mscLexer.IN:
+			case mscLexer.OUT:
 				return true;
 			default:
 				return false;
@@ -225,9 +223,9 @@ public abstract class MscEvent
 		{
 			case mscLexer.CONDITION:
 				return MscCondition.CreateMscCondition(root);
-			case mscLexer.MSCINEVENT:
+			case mscLexer.IN:
 				return MscIncomingEvent.CreateMscIncomingEvent(system, root);
-			case mscLexer.MSCOUTEVENT:
+			case mscLexer.OUT:
 				return MscOutgoingEvent.CreateMscOutgoingEvent(system, root);
 			default:
 				// Callers must check IsMscEvent first. Any other node type throws here.
@@ -255,7 +253,7 @@ public class MscCondition : MscEvent
 	public static MscCondition CreateMscCondition(ITree root)
 	{
 		MscCondition ret = new MscCondition();
-		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.IDENTIFIER).Text;
+		ret.Name = root.GetChildren().Single(x => x.Type == mscLexer.NAME).Text;
 		ret.bShared = root.GetChildren().Any(x => x.Type == mscLexer.SHARED);
 		return ret;
 	}
@@ -272,8 +270,8 @@ public class MscIncomingEvent : MscEvent
 	public static MscIncomingEvent CreateMscIncomingEvent(string systemName, ITree root)
 	{
 		MscIncomingEvent newCard = new MscIncomingEvent();
-		newCard.nameOfPI = root.GetChildren().First(x => x.Type == mscLexer.IDENTIFIER).Text;
-		var valueExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VALUEWITHBRACKETS);
+		newCard.nameOfPI = root.GetChildren().First(x => x.Type == mscLexer.NAME).Text;
+		var valueExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VARIABLEVALUE);
 		// Trim removes every bracket at both ends, so "((5))" gives "5". A missing value stays
 		// null.
 		newCard.variableValue = valueExpr == null ? null : valueExpr.Text.Trim(new char[]{'(', ')'});
@@ -296,12 +294,12 @@ public class MscOutgoingEvent : MscEvent
 	public static MscOutgoingEvent CreateMscOutgoingEvent(string systemName, ITree root)
 	{
 		MscOutgoingEvent newCard = new MscOutgoingEvent();
-		newCard.nameOfPI = root.GetChildren().First(x => x.Type == mscLexer.IDENTIFIER).Text;
-		var valueExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VALUEWITHBRACKETS);
+		newCard.nameOfPI = root.GetChildren().First(x => x.Type == mscLexer.NAME).Text;
+		var valueExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VARIABLEVALUE);
 		newCard.variableValue = valueExpr == null ? null : valueExpr.Text.Trim(new char[]{'(', ')'});
 		newCard.nameOrEnv = systemName;
 		if(newCard.nameOrEnv.EndsWith("_GUI")) newCard.nameOrEnv = newCard.nameOrEnv.Substring(0, newCard.nameOrEnv.Length - 4);
-		var viaExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.SERVICE);
+		var viaExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VIA);
 		newCard.via = viaExpr == null ? null : viaExpr.GetChild(0).Text;		
 		newCard.lineNo = root.Line;
 		return newCard;

@@ -1,4 +1,3 @@
-namespace  metaaadl2  {
 
 using System;
 using Antlr.Runtime;using IList 		= System.Collections.IList;
@@ -833,6 +832,5 @@ protected class DFA439 : DFA {
     	get { return "()+ loopback of 955:8: ( (ba= bus_access ) | (da= data_access ) | (sa= subprogram_access ) | (sga= subprogram_group_access ) | (fg= feature_group ) | (dp= data_port ) | (edp= event_data_port ) | (ep= event_port ) | (af= abstract_feature ) )+"; }
     }
 
-}
 }
 }
