@@ -16,7 +16,7 @@ namespace Antlr.Runtime.Tree
             Token = token;
         }
 
-        public IToken Token { get; private set; }
+        internal IToken Token { get; private set; }
 
         internal bool IsNil
         {

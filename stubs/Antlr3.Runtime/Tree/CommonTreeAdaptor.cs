@@ -34,6 +34,8 @@ namespace Antlr.Runtime.Tree
                 return root;
             if (root.IsNil)
             {
+                if (root.ChildCount == 0)
+                    return oldRoot;
                 if (root.ChildCount > 1)
                     throw new InvalidOperationException("more than one node as root");
                 root = root.DetachOnlyChild();
