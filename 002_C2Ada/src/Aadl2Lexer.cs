@@ -98,6 +98,10 @@ public class Aadl2Lexer : Antlr.Runtime.Lexer {
         return c >= '0' && c <= '9';
     }
 
+    private static bool IsExtendedDigit(int c) {
+        return IsDigit(c) || (c >= 'a' && c <= 'f') || (c >= 'A' && c <= 'F');
+    }
+
     // A letter, then letters and digits, an underscore only between two of them; a reserved
     // word gets its own token type.
     public void mIDENT()
@@ -140,8 +144,26 @@ public class Aadl2Lexer : Antlr.Runtime.Lexer {
         }
     }
 
-    // A numeral with an optional fraction and exponent. A dot makes a real only when a digit
-    // follows it, so "1..5" is INTEGER_LIT DOTDOT INTEGER_LIT.
+    // An exponent: 'E' or 'e', a sign ('-' only when negative is allowed), a numeral. It is taken
+    // only when the numeral follows, so "2eggs" stays INTEGER_LIT IDENT.
+    private void mEXPONENT(bool negative)
+    {
+        int LA2 = input.LA(2);
+        if ( (input.LA(1) == 'e' || input.LA(1) == 'E')
+          && (IsDigit(LA2) || ((LA2 == '+' || (negative && LA2 == '-')) && IsDigit(input.LA(3)))) )
+        {
+            input.Consume();
+            if ( input.LA(1) == '+' || input.LA(1) == '-' )
+            {
+                input.Consume();
+            }
+            mNUMERAL();
+        }
+    }
+
+    // A numeral, then a fraction and an exponent (REAL_LIT), or '#' extended digits '#' and a
+    // positive exponent (based INTEGER_LIT), or a positive exponent. A dot makes a real only
+    // when a digit follows it, so "1..5" is INTEGER_LIT DOTDOT INTEGER_LIT.
     public void mNUMBER()
     {
         int _type = Aadl2Parser.INTEGER_LIT;
@@ -151,17 +173,28 @@ public class Aadl2Lexer : Antlr.Runtime.Lexer {
         {
             Match('.');
             mNUMERAL();
+            mEXPONENT(true);
             _type = Aadl2Parser.REAL_LIT;
         }
-        if ( (input.LA(1) == 'e' || input.LA(1) == 'E')
-          && (IsDigit(input.LA(2)) || ((input.LA(2) == '+' || input.LA(2) == '-') && IsDigit(input.LA(3)))) )
+        else
         {
-            input.Consume();
-            if ( input.LA(1) == '+' || input.LA(1) == '-' )
+            if ( input.LA(1) == '#' )
             {
+                Match('#');
+                if ( !IsExtendedDigit(input.LA(1)) )
+                {
+                    MismatchedSetException mse = new MismatchedSetException(null, input);
+                    Recover(mse);
+                    throw mse;
+                }
                 input.Consume();
+                while ( IsExtendedDigit(input.LA(1)) || (input.LA(1) == '_' && IsExtendedDigit(input.LA(2))) )
+                {
+                    input.Consume();
+                }
+                Match('#');
             }
-            mNUMERAL();
+            mEXPONENT(false);
         }
         state.type = _type;
         state.channel = _channel;

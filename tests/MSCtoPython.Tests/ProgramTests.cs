@@ -55,7 +55,7 @@ namespace MSCtoPython.Tests
             "endmsc;\n" +
             "msc Second;\n" +
             "Panel_GUI : instance;\n" +
-            "in stop from env;\n" +
+            "in halted from env;\n" +
             "endinstance;\n" +
             "endmsc;\n" +
             "endmscdocument;\n";
@@ -81,7 +81,7 @@ namespace MSCtoPython.Tests
             Assert.Contains("system.send(\"Panel\", \"setValue\", \"\"\"5\"\"\", via=\"gate1\", typeName=\"\", line=4)", script);
             Assert.Contains("system.expect(\"Panel\", \"start\", \"\"\"{a 1}\"\"\", typeName=\"\", line=5)", script);
             Assert.Contains("# condition Ready (shared all)", script);
-            Assert.Contains("system.expect(\"Panel\", \"stop\", None, typeName=\"\", line=11)", script);
+            Assert.Contains("system.expect(\"Panel\", \"halted\", None, typeName=\"\", line=11)", script);
             Assert.True(script.IndexOf("setValue") < script.IndexOf("\"start\"") && script.IndexOf("\"start\"") < script.IndexOf("def Second"));
             var python = Start("python3", "-c", new[] { "import ast, sys; ast.parse(open(sys.argv[1]).read())", "out.py" });
             Assert.True(python.exitCode == 0, python.errors);
@@ -100,10 +100,10 @@ namespace MSCtoPython.Tests
         [Fact]
         public void LexerErrorIsOneLocatedLine()
         {
-            string msc = Write("lexer.msc", "mscdocument Doc1;\nmsc First;\n$\nendmsc;\nendmscdocument;\n");
+            string msc = Write("lexer.msc", "mscdocument Doc1;\nmsc First;\ninstance 'unclosed\nendmsc;\nendmscdocument;\n");
             var (exitCode, _, errors) = Run("-o", "out.py", msc);
             Assert.Equal(1, exitCode);
-            Assert.StartsWith("File lexer.msc, line 3:0 ", errors);
+            Assert.StartsWith("File lexer.msc, line 3:18 no viable alternative at character", errors);
             Assert.Single(errors.Trim().Split('\n'));
         }
 
