@@ -278,6 +278,7 @@ public class MscIncomingEvent : MscEvent
 		newCard.nameOrEnv = systemName;
 		// The "_GUI" suffix is dropped, so "Panel_GUI" gives "Panel".
 		if(newCard.nameOrEnv.EndsWith("_GUI")) newCard.nameOrEnv = newCard.nameOrEnv.Substring(0, newCard.nameOrEnv.Length - 4);
+		newCard.typeName = MSC_Antlr3.AadlGlobals.TypeName(newCard.nameOrEnv, newCard.nameOfPI);
 		newCard.lineNo = root.Line;
 		return newCard;
 	}
@@ -299,6 +300,7 @@ public class MscOutgoingEvent : MscEvent
 		newCard.variableValue = valueExpr == null ? null : valueExpr.Text.Trim(new char[]{'(', ')'});
 		newCard.nameOrEnv = systemName;
 		if(newCard.nameOrEnv.EndsWith("_GUI")) newCard.nameOrEnv = newCard.nameOrEnv.Substring(0, newCard.nameOrEnv.Length - 4);
+		newCard.typeName = MSC_Antlr3.AadlGlobals.TypeName(newCard.nameOrEnv, newCard.nameOfPI);
 		var viaExpr = root.GetChildren().FirstOrDefault(x => x.Type == mscLexer.VIA);
 		newCard.via = viaExpr == null ? null : viaExpr.GetChild(0).Text;		
 		newCard.lineNo = root.Line;

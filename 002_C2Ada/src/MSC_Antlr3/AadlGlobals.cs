@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using aldalix.util;
 
 namespace MSC_Antlr3
@@ -15,6 +17,22 @@ namespace MSC_Antlr3
 		public static List<FVReference> sps = new List<FVReference>();
 		/// <summary>The values of package properties whose name ends with dataViewPath.</summary>
 		public static List<string> aadlDataViews = new List<string>();
+
+		/// <summary>
+		/// The type of the parameter of the subprogram that the provided or required interface
+		/// interfaceName of the GUI system systemName names, or "" when the interface view holds none.
+		/// </summary>
+		public static string TypeName(string systemName, string interfaceName)
+		{
+			var classifiers = guis.Where(gui => gui.systemName == systemName)
+				.SelectMany(gui => gui.providesList.Concat(gui.requiresList))
+				.Where(pi => pi.x1 == interfaceName)
+				.Select(pi => pi.x2.Split(new[] { "::" }, StringSplitOptions.None).Last());
+			return sps.Where(sp => classifiers.Contains(sp.spName))
+				.SelectMany(sp => sp.parameters)
+				.Select(parameter => parameter.x3)
+				.FirstOrDefault() ?? "";
+		}
 	}
 
 	/// <summary>
