@@ -88,6 +88,30 @@ namespace MSCtoPython.Tests
         }
 
         [Fact]
+        public void InterfaceViewTypesTheMessages()
+        {
+            string view = Write("iv.aadl", InterfaceViewTests.InterfaceView);
+            string msc = Write("typed.msc", "mscdocument Doc1;\nmsc First;\ninstance Panel_GUI;\nout setValue(5) to env;\nin start(1) from env;\nin other from env;\nendinstance;\nendmsc;\nendmscdocument;\n");
+            var (exitCode, _, errors) = Run("-i", view, "-o", "out.py", msc);
+            Assert.True(exitCode == 0, errors);
+            string script = File.ReadAllText(Path.Combine(folder, "out.py"));
+            Assert.Contains("system.send(\"Panel\", \"setValue\", \"\"\"5\"\"\", via=None, typeName=\"DataView::T_Int32\", line=4)", script);
+            Assert.Contains("system.expect(\"Panel\", \"start\", \"\"\"1\"\"\", typeName=\"DataView::T_Int32\", line=5)", script);
+            Assert.Contains("system.expect(\"Panel\", \"other\", None, typeName=\"\", line=6)", script);
+        }
+
+        [Fact]
+        public void AadlSyntaxErrorIsOneLocatedLine()
+        {
+            string view = Write("bad.aadl", InterfaceViewTests.InterfaceView.Replace("end Panel;", "end Panel"));
+            string msc = Write("one.msc", "mscdocument Doc1;\nendmscdocument;\n");
+            var (exitCode, _, errors) = Run("-i", view, "-o", "out.py", msc);
+            Assert.Equal(1, exitCode);
+            Assert.StartsWith("File bad.aadl, line 19:2 ", errors);
+            Assert.Single(errors.Trim().Split('\n'));
+        }
+
+        [Fact]
         public void ProcessPartIsRemovedAndLineNumbersKept()
         {
             string msc = Write("process.msc",

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using Antlr.Runtime;
 using MscASTNamespace;
 
 namespace MSC_Antlr3
@@ -9,11 +11,14 @@ namespace MSC_Antlr3
 		public static int Main(string[] args)
 		{
 			string outputFilename = null;
+			List<string> aadlFilenames = new List<string>();
 			List<string> mscFilenames = new List<string>();
 			for (int i = 0; i < args.Length; i++)
 			{
 				if (args[i] == "-o" && i + 1 < args.Length)
 					outputFilename = args[++i];
+				else if (args[i] == "-i" && i + 1 < args.Length)
+					aadlFilenames.Add(args[++i]);
 				else
 					mscFilenames.Add(args[i]);
 			}
@@ -24,6 +29,13 @@ namespace MSC_Antlr3
 			}
 			try
 			{
+				// The interface view is read first, so that each MSC event finds its type.
+				foreach (string aadlFilename in aadlFilenames)
+				{
+					ANTLRStringStream input = new ANTLRStringStream(File.ReadAllText(aadlFilename));
+					input.SourceName = aadlFilename;
+					new Aadl2Parser(new CommonTokenStream(new Aadl2Lexer(input))).aadl_specification();
+				}
 				MscASTRoot.ParseFiles(mscFilenames);
 			}
 			catch (UserException e)
