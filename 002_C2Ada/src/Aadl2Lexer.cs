@@ -66,10 +66,6 @@ public class Aadl2Lexer : Antlr.Runtime.Lexer {
         Aadl2Parser.COMMA, Aadl2Parser.SEMI
     };
 
-    public Aadl2Lexer() 
-    {
-    }
-    
     public Aadl2Lexer(Antlr.Runtime.ICharStream input) 
     : this(input, null) {
     }
