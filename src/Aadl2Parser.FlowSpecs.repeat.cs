@@ -1,5 +1,5 @@
-// Repeats of feature_group_connection, flow_spec, flow_source_spec, flow_sink_spec, cut unchanged from Aadl2Parser.20.cs.
-// The build takes these members from 002_C2Ada/src/Aadl2Parser.22.cs; this file stays out of the build.
+// Repeats of feature_group_connection, flow_spec, flow_source_spec, flow_sink_spec, cut unchanged from Aadl2Parser.FlowSpecRefinements.cs.
+// The build takes these members from src/Aadl2Parser.FlowSpecs.cs; this file stays out of the build.
 public partial class Aadl2Parser : Parser {
     // $ANTLR start "feature_group_connection"
     // ../grammar/Aadl2.g:2932:1: feature_group_connection : (name= IDENT COLON )? ( REFINED TO FEATURE GROUP ( feature_group_connection_port_association )? | FEATURE GROUP feature_group_connection_port_association ) ( LCURLY (pa= property_association )+ RCURLY )? ( in_modes_and_transitions )? SEMI ;

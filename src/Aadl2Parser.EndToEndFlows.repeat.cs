@@ -1,5 +1,5 @@
-// Repeats of flow_sink_implementation_refinement, flow_path_implementation_refinement, subcomponent_flow_identifier, end_to_end_flow, end_to_end_flow_refinement, flow_feature_identifier, cut unchanged from aadl2Parser.21.cs.
-// The build takes these members from 002_C2Ada/src/Aadl2Parser.23.cs; this file stays out of the build.
+// Repeats of flow_sink_implementation_refinement, flow_path_implementation_refinement, subcomponent_flow_identifier, end_to_end_flow, end_to_end_flow_refinement, flow_feature_identifier, cut unchanged from Aadl2Parser.FlowImplementations.cs.
+// The build takes these members from src/Aadl2Parser.Synpreds.cs; this file stays out of the build.
 public partial class Aadl2Parser : Antlr.Runtime.Parser {
 	// $ANTLR start flow_sink_implementation_refinement
 	public void flow_sink_implementation_refinement()  

@@ -1,5 +1,5 @@
-// Repeats of processor_type, memory_type, bus_type, cut unchanged from Aadl2Parser.12.cs.
-// The build takes these members from 002_C2Ada/src/Aadl2Parser.14.cs; this file stays out of the build.
+// Repeats of processor_type, memory_type, bus_type, cut unchanged from Aadl2Parser.DeviceType.cs.
+// The build takes these members from src/Aadl2Parser.DataTypes.cs; this file stays out of the build.
 public partial class Aadl2Parser : Parser {
     // $ANTLR start "processor_type"
     // Aadl2.g:1066:1: processor_type : PROCESSOR e= IDENT ( type_extension )? ( prototypes_for_types )? ( FEATURES ( none_stmt | ( bus_access | subprogram_access[false] | subprogram_group_access[false] | feature_group | data_port | event_data_port | event_port | abstract_feature[\"\"] )+ ) )? ( FLOWS ( none_stmt | ( flow_spec )+ ) )? ( modes_for_types )? ( properties_for_classifiers )? ( annex_subclause )? END i= IDENT SEMI ;

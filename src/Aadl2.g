@@ -1236,7 +1236,7 @@ integer_literal
   ;
 
 // ---------------------------------------------------------------------------------------------
-// Lexer rules. The program reads AADL with the hand-written Aadl2Lexer (002_C2Ada/src), not with a
+// Lexer rules. The program reads AADL with the hand-written Aadl2Lexer (src/Aadl2Lexer.cs), not with a
 // lexer generated from these rules; they are kept so that the token types come out as the
 // parser's code uses them. Types are given in order of first appearance: the parser rules above
 // first, then the names that only the rules below bring in (WS 113 ... HEX_DIGIT 124).

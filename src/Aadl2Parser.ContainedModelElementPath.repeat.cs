@@ -1,5 +1,5 @@
-// Repeats of contained_model_element_path, component_classifier_term, cut unchanged from Aadl2Parser.18.cs.
-// The build takes these members from 001_MscASTNamespace/src/Aadl2Parser.16.cs; this file stays out of the build.
+// Repeats of contained_model_element_path, component_classifier_term, cut unchanged from Aadl2Parser.PropertyTerms.cs.
+// The build takes these members from src/Aadl2Parser.PropertyValues.cs; this file stays out of the build.
 public partial class Aadl2Parser : Antlr.Runtime.Parser {
     /// <summary>
     /// Parses a model element path in one of two forms: a dotted path whose elements may each take
