@@ -732,7 +732,7 @@ public partial class Aadl2Parser : Parser {
 	    		    // same test appears in abstract_implementation before connections is entered,
 	    		    // so the two must be kept in step. A token left out here would stop the loop
 	    		    // early, or raise EarlyExitException before the first connection.
-	    		    if ( (LA57_0 == IDENT || LA57_0 == 11 || (LA57_0 >= BUS && LA57_0 <= DATA) || LA57_0 == 36 || LA57_0 == 43 || LA57_0 == 53 || LA57_0 == 56 || LA57_0 == PARAMETER) )
+	    		    if ( (LA57_0 == IDENT || LA57_0 == FEATURE || (LA57_0 >= BUS && LA57_0 <= DATA) || LA57_0 == SUBPROGRAM || LA57_0 == REFINED || LA57_0 == PORT || LA57_0 == ACCESS || LA57_0 == PARAMETER) )
 	    		    {
 	    		        alt57 = 1;
 	    		    }
@@ -1236,7 +1236,7 @@ public partial class Aadl2Parser : Parser {
 	    		        	// connections(). Otherwise this branch could enter connections() on a
 	    		        	// token that connections() itself rejects, which raises
 	    		        	// EarlyExitException.
-	    		        	if ( (LA65_0 == IDENT || LA65_0 == 11 || (LA65_0 >= BUS && LA65_0 <= DATA) || LA65_0 == 36 || LA65_0 == 43 || LA65_0 == 53 || LA65_0 == 56 || LA65_0 == PARAMETER) )
+	    		        	if ( (LA65_0 == IDENT || LA65_0 == FEATURE || (LA65_0 >= BUS && LA65_0 <= DATA) || LA65_0 == SUBPROGRAM || LA65_0 == REFINED || LA65_0 == PORT || LA65_0 == ACCESS || LA65_0 == PARAMETER) )
 	    		        	{
 	    		        	    alt65 = 1;
 	    		        	}

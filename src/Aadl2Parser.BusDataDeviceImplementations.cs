@@ -537,7 +537,7 @@ public partial class Aadl2Parser : Parser
 				        	// Several token kinds, compared partly as literal type numbers and
 				        	// partly as a BUS to DATA range, can begin a connection. NONE is the
 				        	// only other accepted start.
-				        	if ( (LA227_0 == IDENT || LA227_0 == 11 || (LA227_0 >= BUS && LA227_0 <= DATA) || LA227_0 == 36 || LA227_0 == 43 || LA227_0 == 53 || LA227_0 == 56 || LA227_0 == PARAMETER) )
+				        	if ( (LA227_0 == IDENT || LA227_0 == FEATURE || (LA227_0 >= BUS && LA227_0 <= DATA) || LA227_0 == SUBPROGRAM || LA227_0 == REFINED || LA227_0 == PORT || LA227_0 == ACCESS || LA227_0 == PARAMETER) )
 				        	{
 				        	    alt227 = 1;
 				        	}
@@ -863,7 +863,7 @@ public partial class Aadl2Parser : Parser
 				        	// This start-token set is the same one data_implementation uses for
 				        	// connections. The two must be kept in step if the connection syntax
 				        	// changes.
-				        	if ( (LA214_1 == IDENT || LA214_1 == 11 || (LA214_1 >= BUS && LA214_1 <= DATA) || LA214_1 == 36 || LA214_1 == 43 || LA214_1 == 53 || LA214_1 == 56 || LA214_1 == PARAMETER) )
+				        	if ( (LA214_1 == IDENT || LA214_1 == FEATURE || (LA214_1 >= BUS && LA214_1 <= DATA) || LA214_1 == SUBPROGRAM || LA214_1 == REFINED || LA214_1 == PORT || LA214_1 == ACCESS || LA214_1 == PARAMETER) )
 				        	{
 				        	    alt214 = 1;
 				        	}

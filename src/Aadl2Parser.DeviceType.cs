@@ -363,7 +363,7 @@ public partial class Aadl2Parser : Parser {
             	int alt401 = 2;
             	int LA401_0 = input.LA(1);
             	// The same three entry tokens start the optional modes section of a device type.
-            	if ( (LA401_0 == 22 || LA401_0 == 49 || LA401_0 == REQUIRES) )
+            	if ( (LA401_0 == MODES || LA401_0 == NONE || LA401_0 == REQUIRES) )
             	{
             	    alt401 = 1;
             	}

@@ -144,7 +144,7 @@ public partial class Aadl2Parser : Parser {
                    	// Tokens 5 and 6 appear as raw numbers next to named types; the range test
                    	// covers exactly those two. The EOF and RPAREN tests accept the end of the
                    	// enclosing construct without running a predicate.
-                   	if ( (LA561_4 == EOF || (LA561_4 >= 5 && LA561_4 <= 6) || LA561_4 == RPAREN) ) { s = PUBLIC; }
+                   	if ( (LA561_4 == EOF || (LA561_4 >= COMMA && LA561_4 <= SEMI) || LA561_4 == RPAREN) ) { s = PUBLIC; }
 
                    	else if ( (LA561_4 == DOTDOT) && (synpred857_Aadl2()) ) { s = END; }
 
@@ -161,7 +161,7 @@ public partial class Aadl2Parser : Parser {
                    	s = -1;
                    	if ( (LA561_6 == DOTDOT) && (synpred857_Aadl2()) ) { s = LPAREN; }
 
-                   	else if ( (LA561_6 == EOF || (LA561_6 >= 5 && LA561_6 <= 6) || LA561_6 == RPAREN) ) { s = EXTENDS; }
+                   	else if ( (LA561_6 == EOF || (LA561_6 >= COMMA && LA561_6 <= SEMI) || LA561_6 == RPAREN) ) { s = EXTENDS; }
 
                    	 
                    	input.Seek(index561_6);
@@ -174,9 +174,9 @@ public partial class Aadl2Parser : Parser {
                    	int index561_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (LA561_7 == 7) ) { s = PRIVATE; }
+                   	if ( (LA561_7 == IDENT) ) { s = PRIVATE; }
 
-                   	else if ( (LA561_7 == EOF || (LA561_7 >= 5 && LA561_7 <= 6) || LA561_7 == RPAREN) ) { s = EXTENDS; }
+                   	else if ( (LA561_7 == EOF || (LA561_7 >= COMMA && LA561_7 <= SEMI) || LA561_7 == RPAREN) ) { s = EXTENDS; }
 
                    	else if ( (LA561_7 == DOTDOT) && (synpred857_Aadl2()) ) { s = LPAREN; }
 
@@ -191,7 +191,7 @@ public partial class Aadl2Parser : Parser {
                    	int index561_10 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (LA561_10 == 7) ) { s = RPAREN; }
+                   	if ( (LA561_10 == IDENT) ) { s = RPAREN; }
 
                    	else if ( (LA561_10 == TRUE) && (synpred858_Aadl2()) ) { s = PROTOTYPES; }
 
@@ -212,11 +212,11 @@ public partial class Aadl2Parser : Parser {
                    	int index561_11 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (LA561_11 == 7) ) { s = PROPERTIES; }
+                   	if ( (LA561_11 == IDENT) ) { s = PROPERTIES; }
 
                    	else if ( (LA561_11 == DOTDOT) && (synpred857_Aadl2()) ) { s = END; }
 
-                   	else if ( (LA561_11 == EOF || (LA561_11 >= 5 && LA561_11 <= 6) || LA561_11 == RPAREN) ) { s = PUBLIC; }
+                   	else if ( (LA561_11 == EOF || (LA561_11 >= COMMA && LA561_11 <= SEMI) || LA561_11 == RPAREN) ) { s = PUBLIC; }
 
                    	 
                    	input.Seek(index561_11);
@@ -231,7 +231,7 @@ public partial class Aadl2Parser : Parser {
                    	s = -1;
                    	if ( (LA561_14 == DOUBLECOLON) ) { s = CONNECTIONS; }
 
-                   	else if ( (LA561_14 == EOF || (LA561_14 >= 5 && LA561_14 <= 6) || LA561_14 == RPAREN) ) { s = CALLS; }
+                   	else if ( (LA561_14 == EOF || (LA561_14 >= COMMA && LA561_14 <= SEMI) || LA561_14 == RPAREN) ) { s = CALLS; }
 
                    	else if ( (LA561_14 == DOTDOT) && (synpred857_Aadl2()) ) { s = SUBCOMPONENTS; }
 
@@ -285,7 +285,7 @@ public partial class Aadl2Parser : Parser {
 
                    	else if ( (LA561_21 == COMPUTE) ) { s = 7; }
 
-                   	else if ( (LA561_21 == 7) ) { s = 8; }
+                   	else if ( (LA561_21 == IDENT) ) { s = 8; }
 
                    	else if ( (LA561_21 == TRUE) && (synpred858_Aadl2()) ) { s = 9; }
 
@@ -306,7 +306,7 @@ public partial class Aadl2Parser : Parser {
                    	int index561_24 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (LA561_24 == EOF || (LA561_24 >= 5 && LA561_24 <= 6) || LA561_24 == RPAREN) ) { s = CALLS; }
+                   	if ( (LA561_24 == EOF || (LA561_24 >= COMMA && LA561_24 <= SEMI) || LA561_24 == RPAREN) ) { s = CALLS; }
 
                    	else if ( (LA561_24 == DOTDOT) && (synpred857_Aadl2()) ) { s = SUBCOMPONENTS; }
 

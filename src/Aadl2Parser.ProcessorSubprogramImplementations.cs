@@ -253,7 +253,7 @@ public partial class Aadl2Parser : Parser
 					// tokens, tested here by token type and range. NONE selects the empty form,
 					// and anything else has no viable alternative. This test is repeated in
 					// subprogram_implementation and must stay in line with the connections rule.
-					if ((LA103_0 == IDENT || LA103_0 == 11 || (LA103_0 >= BUS && LA103_0 <= DATA) || LA103_0 == 36 || LA103_0 == 43 || LA103_0 == 53 || LA103_0 == 56 || LA103_0 == PARAMETER))
+					if ((LA103_0 == IDENT || LA103_0 == FEATURE || (LA103_0 >= BUS && LA103_0 <= DATA) || LA103_0 == SUBPROGRAM || LA103_0 == REFINED || LA103_0 == PORT || LA103_0 == ACCESS || LA103_0 == PARAMETER))
 					{
 						alt103 = 1;
 					}
@@ -895,7 +895,7 @@ public partial class Aadl2Parser : Parser
 
 					// This must accept exactly the same starting tokens as the connections choice
 					// in processor_implementation.
-					if ((LA164_0 == IDENT || LA164_0 == 11 || (LA164_0 >= BUS && LA164_0 <= DATA) || LA164_0 == 36 || LA164_0 == 43 || LA164_0 == 53 || LA164_0 == 56 || LA164_0 == PARAMETER))
+					if ((LA164_0 == IDENT || LA164_0 == FEATURE || (LA164_0 >= BUS && LA164_0 <= DATA) || LA164_0 == SUBPROGRAM || LA164_0 == REFINED || LA164_0 == PORT || LA164_0 == ACCESS || LA164_0 == PARAMETER))
 					{
 						alt164 = 1;
 					}

@@ -94,7 +94,7 @@ using aldalix.util;
             	    // types come from the generated token table and must stay in step with it;
             	    // changing the grammar without regenerating this test would stop values from
             	    // being recognised.
-            	    if ( (LA597_0 == IDENT || LA597_0 == 19 || LA597_0 == 69 || (LA597_0 >= PLUS && LA597_0 <= MINUS) || (LA597_0 >= REAL_LIT && LA597_0 <= INTEGER_LIT) || LA597_0 == 83 || LA597_0 == 88 || LA597_0 == 92 || LA597_0 == 102 || LA597_0 == 104 || LA597_0 == STRING_LITERAL) )
+            	    if ( (LA597_0 == IDENT || LA597_0 == LPAREN || LA597_0 == REFERENCE || (LA597_0 >= PLUS && LA597_0 <= MINUS) || (LA597_0 >= REAL_LIT && LA597_0 <= INTEGER_LIT) || LA597_0 == CLASSIFIER || LA597_0 == FALSE || LA597_0 == NOT || LA597_0 == TRUE || LA597_0 == COMPUTE || LA597_0 == STRING_LITERAL) )
             	    {
             	        alt597 = 1;
             	    }
@@ -317,7 +317,7 @@ using aldalix.util;
             	    // This is the same value-start token set as in contained_property_association.
             	    // The two must be kept identical, or the two rules will accept different
             	    // values.
-            	    if ( (LA602_0 == IDENT || LA602_0 == 19 || LA602_0 == 69 || (LA602_0 >= PLUS && LA602_0 <= MINUS) || (LA602_0 >= REAL_LIT && LA602_0 <= INTEGER_LIT) || LA602_0 == 83 || LA602_0 == 88 || LA602_0 == 92 || LA602_0 == 102 || LA602_0 == 104 || LA602_0 == STRING_LITERAL) )
+            	    if ( (LA602_0 == IDENT || LA602_0 == LPAREN || LA602_0 == REFERENCE || (LA602_0 >= PLUS && LA602_0 <= MINUS) || (LA602_0 >= REAL_LIT && LA602_0 <= INTEGER_LIT) || LA602_0 == CLASSIFIER || LA602_0 == FALSE || LA602_0 == NOT || LA602_0 == TRUE || LA602_0 == COMPUTE || LA602_0 == STRING_LITERAL) )
             	    {
             	        alt602 = 1;
             	    }

@@ -753,7 +753,7 @@ public partial class Aadl2Parser : Parser
             	    // These ranges list the keyword token types that may appear as class-name
             	    // words; they depend on the token numbering, and the literal values 4, 8 and 9
             	    // must stay in step with core_metaclass_keyword.
-            	    if ( (LA667_0 == 4 || (LA667_0 >= 8 && LA667_0 <= 9) || (LA667_0 >= FEATURE && LA667_0 <= EXTENDS) || (LA667_0 >= PROTOTYPES && LA667_0 <= IMPLEMENTATION) || (LA667_0 >= SUBCOMPONENTS && LA667_0 <= VIRTUAL) || (LA667_0 >= REFINED && LA667_0 <= TO) || (LA667_0 >= IN && LA667_0 <= ACCESS) || (LA667_0 >= FEATURES && LA667_0 <= ANNEX) || (LA667_0 >= PROPERTY && LA667_0 <= UNITS) || (LA667_0 >= REAL && LA667_0 <= INTEGER) || (LA667_0 >= RANGE && LA667_0 <= VALUE)) )
+            	    if ( (LA667_0 == WITH || (LA667_0 >= RENAMES && LA667_0 <= PACKAGE) || (LA667_0 >= FEATURE && LA667_0 <= EXTENDS) || (LA667_0 >= PROTOTYPES && LA667_0 <= IMPLEMENTATION) || (LA667_0 >= SUBCOMPONENTS && LA667_0 <= VIRTUAL) || (LA667_0 >= REFINED && LA667_0 <= TO) || (LA667_0 >= IN && LA667_0 <= ACCESS) || (LA667_0 >= FEATURES && LA667_0 <= ANNEX) || (LA667_0 >= PROPERTY && LA667_0 <= UNITS) || (LA667_0 >= REAL && LA667_0 <= INTEGER) || (LA667_0 >= RANGE && LA667_0 <= VALUE)) )
             	    {
             	        // A keyword in the set is only taken as a class-name word when
             	        // synpred765_Aadl2 succeeds, because the same keyword may start the
@@ -819,7 +819,7 @@ public partial class Aadl2Parser : Parser
             {
             	// The token set here must match the keyword test in meta_model_class_identifier,
             	// otherwise a token accepted there would fail the match here.
-            	if ( input.LA(1) == 4 || (input.LA(1) >= 8 && input.LA(1) <= 9) || (input.LA(1) >= FEATURE && input.LA(1) <= EXTENDS) || (input.LA(1) >= PROTOTYPES && input.LA(1) <= IMPLEMENTATION) || (input.LA(1) >= SUBCOMPONENTS && input.LA(1) <= VIRTUAL) || (input.LA(1) >= REFINED && input.LA(1) <= TO) || (input.LA(1) >= IN && input.LA(1) <= ACCESS) || (input.LA(1) >= FEATURES && input.LA(1) <= ANNEX) || (input.LA(1) >= PROPERTY && input.LA(1) <= UNITS) || (input.LA(1) >= REAL && input.LA(1) <= INTEGER) || (input.LA(1) >= RANGE && input.LA(1) <= VALUE) ) 
+            	if ( input.LA(1) == WITH || (input.LA(1) >= RENAMES && input.LA(1) <= PACKAGE) || (input.LA(1) >= FEATURE && input.LA(1) <= EXTENDS) || (input.LA(1) >= PROTOTYPES && input.LA(1) <= IMPLEMENTATION) || (input.LA(1) >= SUBCOMPONENTS && input.LA(1) <= VIRTUAL) || (input.LA(1) >= REFINED && input.LA(1) <= TO) || (input.LA(1) >= IN && input.LA(1) <= ACCESS) || (input.LA(1) >= FEATURES && input.LA(1) <= ANNEX) || (input.LA(1) >= PROPERTY && input.LA(1) <= UNITS) || (input.LA(1) >= REAL && input.LA(1) <= INTEGER) || (input.LA(1) >= RANGE && input.LA(1) <= VALUE) ) 
             	{
             	    input.Consume();
             	    state.errorRecovery = false;state.failed = false;

@@ -339,7 +339,7 @@ public partial class Aadl2Parser : Parser
 	                {
 	                    alt506 = 1;
 	                }
-	                else if ( LA506_2 == 86 )
+	                else if ( LA506_2 == CONSTANT )
 	                {
 	                    alt506 = 3;
 	                }
@@ -535,7 +535,7 @@ public partial class Aadl2Parser : Parser
 	        // made of keyword tokens.
 	        int LA509_0 = input.LA(1);
 	        if ( LA509_0 == WITH
-	          || (LA509_0 >= IDENT && LA509_0 <= 9)
+	          || (LA509_0 >= IDENT && LA509_0 <= PACKAGE)
 	          || (LA509_0 >= FEATURE && LA509_0 <= GROUP)
 	          || (LA509_0 >= PROPERTIES && LA509_0 <= EXTENDS)
 	          || (LA509_0 >= PROTOTYPES && LA509_0 <= IMPLEMENTATION)
@@ -666,7 +666,7 @@ public partial class Aadl2Parser : Parser
 	            }
 	        }
 	        else if ( LA510_0 == WITH
-	               || (LA510_0 >= 8 && LA510_0 <= 9)
+	               || (LA510_0 >= RENAMES && LA510_0 <= PACKAGE)
 	               || (LA510_0 >= FEATURE && LA510_0 <= EXTENDS)
 	               || (LA510_0 >= PROTOTYPES && LA510_0 <= IMPLEMENTATION)
 	               || (LA510_0 >= SUBCOMPONENTS && LA510_0 <= LCURLY)

@@ -665,7 +665,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             int alt = 2;
             // The prefix is taken only when DOUBLECOLON is the second token. A single token of
             // type 7 alone is treated as the unqualified constant name.
-            if (input.LA(1) == 7) {
+            if (input.LA(1) == IDENT) {
                 if (input.LA(2) == DOUBLECOLON) {
                     alt = 1;
                 }

@@ -350,7 +350,7 @@ public partial class Aadl2Parser : Parser
             	int alt14 = 2;
             	int LA14_0 = input.LA(1);
             	
-            	if ( (LA14_0 == IDENT || LA14_0 == STRING_LITERAL || LA14_0 == MINUS || LA14_0 == PLUS || LA14_0 == REAL_LIT || LA14_0 == INTEGER_LIT || LA14_0 == LPAREN || LA14_0 == CLASSIFIER || LA14_0 == REFERENCE || LA14_0 == 88 || LA14_0 == COMPUTE || LA14_0 == 92 || LA14_0 == 102) )
+            	if ( (LA14_0 == IDENT || LA14_0 == STRING_LITERAL || LA14_0 == MINUS || LA14_0 == PLUS || LA14_0 == REAL_LIT || LA14_0 == INTEGER_LIT || LA14_0 == LPAREN || LA14_0 == CLASSIFIER || LA14_0 == REFERENCE || LA14_0 == FALSE || LA14_0 == COMPUTE || LA14_0 == NOT || LA14_0 == TRUE) )
             	{
             	    alt14 = 1;
             	}

@@ -82,7 +82,7 @@ public partial class Aadl2Parser : Parser {
             	        {
             	            alt209 = 2;
             	        }
-            	        else if ( ((LA209_2 >= 6 && LA209_2 <= 7) || LA209_2 == LCURLY) )
+            	        else if ( ((LA209_2 >= SEMI && LA209_2 <= IDENT) || LA209_2 == LCURLY) )
             	        {
             	            alt209 = 3;
             	        }
@@ -279,7 +279,7 @@ public partial class Aadl2Parser : Parser {
             		    	    int alt210 = 2;
             		    	    int LA210_0 = input.LA(1);
 
-            		    	    if ( (LA210_0 == 7) )
+            		    	    if ( (LA210_0 == IDENT) )
             		    	    {
             		    	        alt210 = 1;
             		    	    }
@@ -424,7 +424,7 @@ public partial class Aadl2Parser : Parser {
 
             	// The classifier reference is optional and is entered only when the next token has
             	// type 7.
-            	if ( (LA214_0 == 7) )
+            	if ( (LA214_0 == IDENT) )
             	{
             		alt214 = 1;
             	}
@@ -483,7 +483,7 @@ public partial class Aadl2Parser : Parser {
             		    	    int alt216 = 2;
             		    	    int LA216_0 = input.LA(1);
 
-            		    	    if ( (LA216_0 == 7) )
+            		    	    if ( (LA216_0 == IDENT) )
             		    	    {
             		    	        alt216 = 1;
             		    	    }
@@ -597,7 +597,7 @@ public partial class Aadl2Parser : Parser {
 
             	// Either INVERSE or a classifier start enters this block, because "inverse of" is
             	// only allowed when a classifier reference follows it.
-            	if ( (LA222_0 == 7 || LA222_0 == INVERSE) )
+            	if ( (LA222_0 == IDENT || LA222_0 == INVERSE) )
             	{
             		alt222 = 1;
             	}
@@ -675,7 +675,7 @@ public partial class Aadl2Parser : Parser {
             		    	    int alt223 = 2;
             		    	    int LA223_0 = input.LA(1);
 
-            		    	    if ( (LA223_0 == 7) )
+            		    	    if ( (LA223_0 == IDENT) )
             		    	    {
             		    	        alt223 = 1;
             		    	    }
@@ -764,7 +764,7 @@ public partial class Aadl2Parser : Parser {
             		    	    int alt226 = 2;
             		    	    int LA226_0 = input.LA(1);
 
-            		    	    if ( (LA226_0 == 7) )
+            		    	    if ( (LA226_0 == IDENT) )
             		    	    {
             		    	        alt226 = 1;
             		    	    }
@@ -820,7 +820,7 @@ public partial class Aadl2Parser : Parser {
 
             	    // The loop continues only on a separator, so a trailing separator before the
             	    // closing parenthesis leads into component_prototype_actual and fails there.
-            	    if ( (LA228_0 == 5) )
+            	    if ( (LA228_0 == COMMA) )
             	    {
             	        alt228 = 1;
             	    }
@@ -891,7 +891,7 @@ public partial class Aadl2Parser : Parser {
             		    	    int alt230 = 2;
             		    	    int LA230_0 = input.LA(1);
 
-            		    	    if ( (LA230_0 == 7) )
+            		    	    if ( (LA230_0 == IDENT) )
             		    	    {
             		    	        alt230 = 1;
             		    	    }

@@ -93,7 +93,7 @@ try {
         	// Aadl2.g:2138:2: ( ID DOT ID | ID )
         	int alt65 = 2;
         	int LA65_0 = input.LA(1);
-        	if ( (LA65_0 == 7) )
+        	if ( (LA65_0 == IDENT) )
         	{
         	    // Two tokens of lookahead are needed because both alternatives start with ID; only
         	    // the DOT in second place separates them.
@@ -102,7 +102,7 @@ try {
         	    {
         	        alt65 = 1;
         	    }
-        	    else if ( (LA65_1 == -1 || LA65_1 == 6 || LA65_1 == LCURLY || LA65_1 == IN || LA65_1 == ARROW) )
+        	    else if ( (LA65_1 == -1 || LA65_1 == SEMI || LA65_1 == LCURLY || LA65_1 == IN || LA65_1 == ARROW) )
         	    {
         	        alt65 = 2;
         	    }
@@ -251,7 +251,7 @@ public void end_to_end_flow()
         	            // Token 7 (ID) is the only start of a property association tested here, so
         	            // an empty pair of braces fails on the first pass instead of being
         	            // accepted.
-        	            if ( (LA69_0 == 7) )
+        	            if ( (LA69_0 == IDENT) )
         	            {
         	                alt69 = 1;
         	            }
@@ -364,7 +364,7 @@ try {
         	        {
         	            int alt75 = 2;
         	            int LA75_0 = input.LA(1);
-        	            if ( (LA75_0 == 7) )
+        	            if ( (LA75_0 == IDENT) )
         	            {
         	                alt75 = 1;
         	            }
@@ -447,7 +447,7 @@ try {
         	// Aadl2.g:2251:4: ( ID DOT )?
         	int alt74 = 2;
         	int LA74_0 = input.LA(1);
-        	if ( (LA74_0 == 7) )
+        	if ( (LA74_0 == IDENT) )
         	{
         	    // The optional prefix is taken only for ID followed by DOT; a lone ID leaves alt74
         	    // at 2, so the prefix is skipped and the required ID below consumes it.
@@ -583,7 +583,7 @@ partial class Aadl2Parser
 		        {
 		            int alt115 = 2;
 		            int LA115_0 = input.LA(1);
-		            if ( (LA115_0 == 7) )
+		            if ( (LA115_0 == IDENT) )
 		            {
 		                alt115 = 1;
 		            }
@@ -653,7 +653,7 @@ partial class Aadl2Parser
 		    int alt164 = 2;
 		    int LA164_0 = input.LA(1);
 		    // Token 5 stands for COMMA here, as the follow-set name on the match below shows.
-		    if ( (LA164_0 == 5) )
+		    if ( (LA164_0 == COMMA) )
 		    {
 		        alt164 = 1;
 		    }

@@ -650,7 +650,7 @@ public partial class Aadl2Parser : Parser
             	        	// The connections rule can begin with any of these tokens, including
             	        	// the literal token types 11, 53 and 56. Anything else apart from NONE
             	        	// is a syntax error at this point.
-            	        	if ( (LA149_0 == IDENT || LA149_0 == 11 || (LA149_0 >= BUS && LA149_0 <= DATA) || LA149_0 == SUBPROGRAM || LA149_0 == REFINED || LA149_0 == 53 || LA149_0 == 56 || LA149_0 == PARAMETER) )
+            	        	if ( (LA149_0 == IDENT || LA149_0 == FEATURE || (LA149_0 >= BUS && LA149_0 <= DATA) || LA149_0 == SUBPROGRAM || LA149_0 == REFINED || LA149_0 == PORT || LA149_0 == ACCESS || LA149_0 == PARAMETER) )
             	        	{
             	        	    alt149 = 1;
             	        	}

@@ -378,7 +378,7 @@ public partial class Aadl2Parser : Parser
             	// modes_for_types is entered on any of three token types. Two of them are given
             	// here by number rather than by name. Changing the token vocabulary can silently
             	// change these numbers.
-            	if ( (LA171_0 == 22 || LA171_0 == 49 || LA171_0 == REQUIRES) )
+            	if ( (LA171_0 == MODES || LA171_0 == NONE || LA171_0 == REQUIRES) )
             	{
             	    alt171 = 1;
             	}
@@ -855,7 +855,7 @@ public partial class Aadl2Parser : Parser
             	// The modes part is entered on the same three token types as in process_type, two
             	// of them given by number. These checks must stay in step with the rule they
             	// guard.
-            	if ( (LA183_0 == 22 || LA183_0 == 49 || LA183_0 == REQUIRES) )
+            	if ( (LA183_0 == MODES || LA183_0 == NONE || LA183_0 == REQUIRES) )
             	{
             	    alt183 = 1;
             	}
@@ -1221,7 +1221,7 @@ public partial class Aadl2Parser : Parser
             	
             	// The modes entry test is the same three-token check used by the process and
             	// system rules.
-            	if ( (LA191_0 == 22 || LA191_0 == 49 || LA191_0 == REQUIRES) )
+            	if ( (LA191_0 == MODES || LA191_0 == NONE || LA191_0 == REQUIRES) )
             	{
             	    alt191 = 1;
             	}

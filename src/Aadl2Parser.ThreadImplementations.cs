@@ -338,7 +338,7 @@ public partial class Aadl2Parser : Parser {
             	        	// Any token in this set sends the whole body to connections() in one
             	        	// call, which parses the list itself; this differs from the
             	        	// subcomponents and flows sections, which loop here.
-            	        	if ( (LA110_0 == IDENT || LA110_0 == 11 || (LA110_0 >= BUS && LA110_0 <= DATA) || LA110_0 == 36 || LA110_0 == 43 || LA110_0 == 53 || LA110_0 == 56 || LA110_0 == PARAMETER) )
+            	        	if ( (LA110_0 == IDENT || LA110_0 == FEATURE || (LA110_0 >= BUS && LA110_0 <= DATA) || LA110_0 == SUBPROGRAM || LA110_0 == REFINED || LA110_0 == PORT || LA110_0 == ACCESS || LA110_0 == PARAMETER) )
             	        	{
             	        	    alt110 = 1;
             	        	}
@@ -824,7 +824,7 @@ public partial class Aadl2Parser : Parser {
             	        	// Same set of first tokens as the connections check in
             	        	// thread_implementation; both must change together with the
             	        	// connections rule.
-            	        	if ( (LA127_0 == IDENT || LA127_0 == 11 || (LA127_0 >= BUS && LA127_0 <= DATA) || LA127_0 == 36 || LA127_0 == 43 || LA127_0 == 53 || LA127_0 == 56 || LA127_0 == PARAMETER) )
+            	        	if ( (LA127_0 == IDENT || LA127_0 == FEATURE || (LA127_0 >= BUS && LA127_0 <= DATA) || LA127_0 == SUBPROGRAM || LA127_0 == REFINED || LA127_0 == PORT || LA127_0 == ACCESS || LA127_0 == PARAMETER) )
             	        	{
             	        	    alt127 = 1;
             	        	}

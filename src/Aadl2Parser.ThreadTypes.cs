@@ -389,7 +389,7 @@ public partial class Aadl2Parser : Parser
                 // The modes section can begin with any of three token types: 22, 49 or REQUIRES.
                 // Two of them are tested by raw value, so they must stay in step with the token
                 // numbering of the grammar.
-                if ((LA228_0 == 22 || LA228_0 == 49 || LA228_0 == REQUIRES))
+                if ((LA228_0 == MODES || LA228_0 == NONE || LA228_0 == REQUIRES))
                 {
                     alt228 = 1;
                 }
@@ -830,7 +830,7 @@ public partial class Aadl2Parser : Parser
 
                 // Modes may begin with token type 22, 49 or REQUIRES. The called rule consumes
                 // that opening token itself.
-                if ((LA284_0 == 22 || LA284_0 == 49 || LA284_0 == REQUIRES))
+                if ((LA284_0 == MODES || LA284_0 == NONE || LA284_0 == REQUIRES))
                 {
                     alt284 = 1;
                 }
@@ -1256,7 +1256,7 @@ public partial class Aadl2Parser : Parser
 
                 // Token types 22 and 49 are tested by raw value together with REQUIRES. They have
                 // to match the grammar's token numbering.
-                if ((LA296_0 == 22 || LA296_0 == 49 || LA296_0 == REQUIRES))
+                if ((LA296_0 == MODES || LA296_0 == NONE || LA296_0 == REQUIRES))
                 {
                     alt296 = 1;
                 }

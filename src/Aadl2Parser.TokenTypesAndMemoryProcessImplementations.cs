@@ -266,7 +266,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	int alt261 = 2;
             	        	int LA261_0 = input.LA(1);
 
-            	        	if ( (LA261_0 == 7) )
+            	        	if ( (LA261_0 == IDENT) )
             	        	{
             	        	    alt261 = 1;
             	        	}
@@ -294,7 +294,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	        	    int alt260 = 4;
             	        	        	    int LA260_0 = input.LA(1);
 
-            	        	        	    if ( (LA260_0 == 7) )
+            	        	        	    if ( (LA260_0 == IDENT) )
             	        	        	    {
             	        	        	        int LA260_1 = input.LA(2);
 
@@ -414,7 +414,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	int alt264 = 2;
             	        	int LA264_0 = input.LA(1);
 
-            	        	if ( (LA264_0 == 7 || LA264_0 == 11 || (LA264_0 >= BUS && LA264_0 <= DATA) || LA264_0 == 36 || LA264_0 == REFINED || LA264_0 == 53 || LA264_0 == 56 || LA264_0 == PARAMETER) )
+            	        	if ( (LA264_0 == IDENT || LA264_0 == FEATURE || (LA264_0 >= BUS && LA264_0 <= DATA) || LA264_0 == SUBPROGRAM || LA264_0 == REFINED || LA264_0 == PORT || LA264_0 == ACCESS || LA264_0 == PARAMETER) )
             	        	{
             	        	    alt264 = 1;
             	        	}
@@ -625,7 +625,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	int alt279 = 2;
             	        	int LA279_0 = input.LA(1);
 
-            	        	if ( (LA279_0 == 7) )
+            	        	if ( (LA279_0 == IDENT) )
             	        	{
             	        	    alt279 = 1;
             	        	}
@@ -742,7 +742,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	int alt282 = 2;
             	        	int LA282_0 = input.LA(1);
 
-            	        	if ( (LA282_0 == 7 || LA282_0 == 11 || (LA282_0 >= BUS && LA282_0 <= DATA) || LA282_0 == 36 || LA282_0 == REFINED || LA282_0 == 53 || LA282_0 == 56 || LA282_0 == PARAMETER) )
+            	        	if ( (LA282_0 == IDENT || LA282_0 == FEATURE || (LA282_0 >= BUS && LA282_0 <= DATA) || LA282_0 == SUBPROGRAM || LA282_0 == REFINED || LA282_0 == PORT || LA282_0 == ACCESS || LA282_0 == PARAMETER) )
             	        	{
             	        	    alt282 = 1;
             	        	}
@@ -804,7 +804,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	int alt286 = 2;
             	        	int LA286_0 = input.LA(1);
 
-            	        	if ( (LA286_0 == 7) )
+            	        	if ( (LA286_0 == IDENT) )
             	        	{
             	        	    alt286 = 1;
             	        	}
@@ -833,7 +833,7 @@ public partial class Aadl2Parser : Antlr.Runtime.Parser {
             	        	        	    // A flow entry is recognised only by the form "IDENT :
             	        	        	    // FLOW" or "IDENT : END/REFINED"; anything else leaves
             	        	        	    // alt285 at 3.
-            	        	        	    if ( (LA285_0 == 7) )
+            	        	        	    if ( (LA285_0 == IDENT) )
             	        	        	    {
             	        	        	        int LA285_1 = input.LA(2);
 

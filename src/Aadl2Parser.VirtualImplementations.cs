@@ -240,7 +240,7 @@ public partial class Aadl2Parser : Parser {
                     // connection keywords, or a few literal token numbers; these cover every token
                     // the connections rule can begin with. Only NONE selects the none statement,
                     // and anything else is an error.
-                    if ( (LA220_1 == IDENT || LA220_1 == 11 || (LA220_1 >= BUS && LA220_1 <= DATA) || LA220_1 == 36 || LA220_1 == REFINED || LA220_1 == 53 || LA220_1 == 56 || LA220_1 == PARAMETER) ) {
+                    if ( (LA220_1 == IDENT || LA220_1 == FEATURE || (LA220_1 >= BUS && LA220_1 <= DATA) || LA220_1 == SUBPROGRAM || LA220_1 == REFINED || LA220_1 == PORT || LA220_1 == ACCESS || LA220_1 == PARAMETER) ) {
                         alt220 = 1;
                     }
                     else if ( (LA220_1 == NONE) ) {
@@ -643,7 +643,7 @@ public partial class Aadl2Parser : Parser {
 
                     // The same start set as in the virtual bus rule decides between a connections
                     // list and the none statement.
-                    if ( (LA237_1 == IDENT || LA237_1 == 11 || (LA237_1 >= BUS && LA237_1 <= DATA) || LA237_1 == 36 || LA237_1 == REFINED || LA237_1 == 53 || LA237_1 == 56 || LA237_1 == PARAMETER) ) {
+                    if ( (LA237_1 == IDENT || LA237_1 == FEATURE || (LA237_1 >= BUS && LA237_1 <= DATA) || LA237_1 == SUBPROGRAM || LA237_1 == REFINED || LA237_1 == PORT || LA237_1 == ACCESS || LA237_1 == PARAMETER) ) {
                         alt237 = 1;
                     }
                     else if ( (LA237_1 == NONE) ) {
