@@ -475,7 +475,7 @@ public partial class Aadl2Parser : Parser
         // ret is created before any token is matched. A caller therefore gets a non-null object
         // even when the rule fails or recovers. In that case systemName and the lists hold only
         // what was parsed before the failure.
-        MSC_Antlr3.IVReference ret = (MSC_Antlr3.IVReference) new MSC_Antlr3.IVReference(); 
+        MSC_Antlr3.IVReference ret = new MSC_Antlr3.IVReference(); 
         IToken i = null;
         IToken j = null;
         MyTuple<bool, string, string> type12 = null;
@@ -968,7 +968,7 @@ public partial class Aadl2Parser : Parser
     {   
         // As with system_type, a non-null object is always returned. After an error, spName and
         // parameters reflect only the input consumed so far.
-        MSC_Antlr3.FVReference ret = (MSC_Antlr3.FVReference) new MSC_Antlr3.FVReference(); 
+        MSC_Antlr3.FVReference ret = new MSC_Antlr3.FVReference(); 
         IToken i = null;
         IToken j = null;
         MyTuple<bool, string, string> type11 = null;

@@ -188,7 +188,7 @@ public class MscInstance
 				// Later events with the same name stay in events only.
 				if (!newInst.incomingEvents.Select(y => y.nameOfPI).Contains(mie.nameOfPI))
 				{
-					newInst.incomingEvents.Add(modelEvent as MscIncomingEvent);
+					newInst.incomingEvents.Add(mie);
 				}
 			}
 		}
