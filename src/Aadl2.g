@@ -558,17 +558,17 @@ ret.systemName = i.Text;
     ( none_stmt
     |
     ( bus_access
-   |   data_access   |  type12=subprogram_access   {
+   |   data_access   |  access=subprogram_access   {
 // The first tuple element chooses the list. True
 // adds the interface to providesList, false adds it
 // to requiresList. The other two elements are stored
 // as a new pair. A system with several accesses adds
 // one entry per access, in source order, and
 // duplicates are kept.
-if (type12.x1) {
-	ret.providesList.Add(New.MyTuple(type12.x2, type12.x3));
+if (access.x1) {
+	ret.providesList.Add(New.MyTuple(access.x2, access.x3));
 } else {
-	ret.requiresList.Add(New.MyTuple(type12.x2, type12.x3));
+	ret.requiresList.Add(New.MyTuple(access.x2, access.x3));
 }	
 }   |  subprogram_group_access
    |   feature_group
@@ -578,13 +578,13 @@ if (type12.x1) {
    |   abstract_feature )+ ) )? ( FLOWS
    ( none_stmt
     |
-   ( flow_spec)+ ) )? ( modes_for_types )? ( type17=properties_for_classifiers  {
+   ( flow_spec)+ ) )? ( modes_for_types )? ( properties=properties_for_classifiers  {
 // A system counts as a graphical user interface only if a property
 // named exactly "Source_Language" has a value list holding an
 // element equal to "GUI". List.Contains compares whole elements, so
 // a value like "GUI_x" does not match. The name test is
 // case-sensitive.
-if (type17.Exists(x=> x.x1 == "Source_Language" && x.x2.Contains("GUI") )) {
+if (properties.Exists(x=> x.x1 == "Source_Language" && x.x2.Contains("GUI") )) {
 		// The system is registered here, before its END, name and SEMI
 		// are matched. A syntax error later in the type still leaves
 		// this partly filled object in the list.
@@ -603,10 +603,10 @@ ret.spName = i.Text;
      |     event_port
      |     feature_group
      |     data_access
-    |    type16=parameter    {
+    |    param=parameter    {
 // The tuple from parameter() is stored as returned,
 // with no copy made here.
-ret.parameters.Add(type16); 
+ret.parameters.Add(param); 
 }
    |    abstract_feature )+
    |   none_stmt )?  ( modes_for_types )? ( properties_for_classifiers )?   ( annex_subclause)* END j=IDENT SEMI {

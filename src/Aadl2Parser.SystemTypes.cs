@@ -478,9 +478,9 @@ public partial class Aadl2Parser : Parser
         MSC_Antlr3.IVReference ret = new MSC_Antlr3.IVReference(); 
         IToken i = null;
         IToken j = null;
-        MyTuple<bool, string, string> type12 = null;
+        MyTuple<bool, string, string> access = null;
 
-        System.Collections.Generic.List<aldalix.util.MyTuple<string, System.Collections.Generic.List<string>>> type17 = null;
+        System.Collections.Generic.List<aldalix.util.MyTuple<string, System.Collections.Generic.List<string>>> properties = null;
 
 
         try 
@@ -629,10 +629,10 @@ public partial class Aadl2Parser : Parser
             	        	        			    }
             	        	        			    break;
             	        	        			case 3 :
-            	        	        			    // Aadl2.g:642:83: type12= subprogram_access
+            	        	        			    // Aadl2.g:642:83: access= subprogram_access
             	        	        			    {
             	        	        			    	PushFollow(FOLLOW_subprogram_access_in_system_type7428);
-            	        	        			    	type12 = subprogram_access();
+            	        	        			    	access = subprogram_access();
             	        	        			    	state.followingStackPointer--;
             	        	        			    	if (state.failed) return ret;
             	        	        			    	// As at the other action blocks, only a real parse
@@ -647,10 +647,10 @@ public partial class Aadl2Parser : Parser
             	        	        			    	  // as a new pair. A system with several accesses adds
             	        	        			    	  // one entry per access, in source order, and
             	        	        			    	  // duplicates are kept.
-            	        	        			    	  if (type12.x1) {
-            	        	        			    	  	ret.providesList.Add(New.MyTuple(type12.x2, type12.x3));
+            	        	        			    	  if (access.x1) {
+            	        	        			    	  	ret.providesList.Add(New.MyTuple(access.x2, access.x3));
             	        	        			    	  } else {
-            	        	        			    	  	ret.requiresList.Add(New.MyTuple(type12.x2, type12.x3));
+            	        	        			    	  	ret.requiresList.Add(New.MyTuple(access.x2, access.x3));
             	        	        			    	  }	
             	        	        			    	
             	        	        			    	}
@@ -890,7 +890,7 @@ public partial class Aadl2Parser : Parser
             	        	PushFollow(FOLLOW_properties_for_classifiers_in_system_type7536);
             	        	// The property list is kept only for the GUI check below. Properties
             	        	// of process and subprogram types are parsed and discarded.
-            	        	type17 = properties_for_classifiers();
+            	        	properties = properties_for_classifiers();
             	        	state.followingStackPointer--;
             	        	if (state.failed) return ret;
             	        	if ( (state.backtracking==0) )
@@ -901,7 +901,7 @@ public partial class Aadl2Parser : Parser
             	        	   // element equal to "GUI". List.Contains compares whole elements, so
             	        	   // a value like "GUI_x" does not match. The name test is
             	        	   // case-sensitive.
-            	        	   if (type17.Exists(x=> x.x1 == "Source_Language" && x.x2.Contains("GUI") )) {
+            	        	   if (properties.Exists(x=> x.x1 == "Source_Language" && x.x2.Contains("GUI") )) {
             	        	   		// The system is registered here, before its END, name and SEMI
             	        	   		// are matched. A syntax error later in the type still leaves
             	        	   		// this partly filled object in the list.
@@ -973,7 +973,7 @@ public partial class Aadl2Parser : Parser
         IToken j = null;
         MyTuple<bool, string, string> type11 = null;
 
-        MyTuple<string, string, string> type16 = null;
+        MyTuple<string, string, string> param = null;
 
 
         try 
@@ -1149,7 +1149,7 @@ public partial class Aadl2Parser : Parser
             	        				    // Aadl2.g:673:75: parameter
             	        				    {
             	        				    	PushFollow(FOLLOW_parameter_in_subprogram_type7682);
-            	        				    	type16 = parameter();
+            	        				    	param = parameter();
             	        				    	state.followingStackPointer--;
             	        				    	if (state.failed) return ret;
             	        				    	// Parameters are added in declaration order, one
@@ -1159,7 +1159,7 @@ public partial class Aadl2Parser : Parser
             	        				    	{
             	        				    	  // The tuple from parameter() is stored as returned,
             	        				    	  // with no copy made here.
-            	        				    	  ret.parameters.Add(type16); 
+            	        				    	  ret.parameters.Add(param); 
             	        				    	}
             	        				    
             	        				    }

@@ -3459,7 +3459,7 @@ protected class DFA450 : DFA {
     }
     public override string Description
     {
-    	get { return "()+ loopback of 600:5: (type11= subprogram_access | subprogram_group_access | event_data_port | event_port | feature_group | data_access |type16= parameter | abstract_feature )+"; }
+    	get { return "()+ loopback of 600:5: (type11= subprogram_access | subprogram_group_access | event_data_port | event_port | feature_group | data_access |param= parameter | abstract_feature )+"; }
     }
 
 }
