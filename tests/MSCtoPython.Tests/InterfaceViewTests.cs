@@ -32,13 +32,15 @@ namespace MSCtoPython.Tests
         [Fact]
         public void InterfaceViewFillsTheGlobals()
         {
-            Parse("iv.aadl", InterfaceView.Replace("Panel", "Board"));
+            // A subprogram type may leave out its features section.
+            Parse("iv.aadl", InterfaceView.Replace("Panel", "Board").Replace("end InterfaceView::IV;", "  subprogram tick\n  end tick;\nend InterfaceView::IV;"));
             IVReference gui = AadlGlobals.guis.Single(x => x.systemName == "Board");
             Assert.Equal(("start", "start"), (gui.providesList.Single().x1, gui.providesList.Single().x2));
             Assert.Equal(("setValue", "setValue"), (gui.requiresList.Single().x1, gui.requiresList.Single().x2));
             var parameter = AadlGlobals.sps.Last(x => x.spName == "start").parameters.Single();
             Assert.Equal("x", parameter.x1);
             Assert.Equal("DataView::T_Int32", parameter.x3);
+            Assert.Empty(AadlGlobals.sps.Last(x => x.spName == "tick").parameters);
         }
 
         [Fact]
